@@ -1,3 +1,5 @@
+using EasyAbp.NotificationService.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -5,7 +7,10 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace EasyAbp.NotificationService.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(IdentityServerHostMigrationsDbContext))]
+    [Migration("00000000000000_Initial")]
     public partial class Initial : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder) { }
     }
 }

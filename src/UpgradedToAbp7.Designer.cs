@@ -13,5 +13,6 @@ namespace EasyAbp.NotificationService.Migrations
     [Migration("20230113151215_UpgradedToAbp7")]
     public partial class UpgradedToAbp7 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder) { }
     }
 }

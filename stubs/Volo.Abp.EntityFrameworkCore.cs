@@ -1,0 +1,4 @@
+// Stand-in for ABP's Volo.Abp.EntityFrameworkCore.
+namespace Volo.Abp.EntityFrameworkCore
+{
+}
